@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Windows.Forms;
+using System.IO;
+
+namespace EldaLin
+{
+    public class BaseOrderConverter
+    {
+        public static List<OrderProcessedMessage> SaveDocument(OrderDocument doc, string destinationFolder, bool UseSenderSubfolders, string salesrepname, bool useSalesSubFolder)
+        {
+            OrderProcessedMessage orderProcessedMsg = new OrderProcessedMessage();
+            List<OrderProcessedMessage> processMessages = new List<OrderProcessedMessage>();
+            try
+            {
+
+                string filename = CheckPathPart(doc.OrderHeader.FileName);
+                if (UseSenderSubfolders)
+                {
+                    destinationFolder = destinationFolder.Trim();
+                    if (!destinationFolder.EndsWith("\\")) { destinationFolder = destinationFolder + "\\"; }
+                    destinationFolder = destinationFolder + CheckPathPart(doc.OrderHeader.Source) + "\\";
+                }else if (useSalesSubFolder && salesrepname.Trim().Length > 0)
+                {
+                    destinationFolder = destinationFolder.Trim();
+                    if (!destinationFolder.EndsWith("\\")) { destinationFolder = destinationFolder + "\\"; }
+                    destinationFolder = destinationFolder + CheckPathPart(salesrepname) + "\\";
+                }
+
+                if (!Directory.Exists(destinationFolder))
+                {
+                    Directory.CreateDirectory(destinationFolder);
+                }
+
+                string fullpath = Path.Combine(destinationFolder, filename);
+
+                StringBuilder oString = new StringBuilder(doc.Payload);
+                StreamWriter file = new System.IO.StreamWriter(fullpath);
+                file.Write(doc.Payload);
+                file.Close();
+
+                orderProcessedMsg.MessageDefinitionCode = MessageDefinitionCode.InfoDownloadSuccess;
+                orderProcessedMsg.Message = filename + " succesfully saved to " + destinationFolder + ".";
+            }catch(Exception ex)
+            {
+                orderProcessedMsg.MessageDefinitionCode = MessageDefinitionCode.ErrorUnknown;
+                orderProcessedMsg.Message = ex.Message;
+            }
+            processMessages.Add(orderProcessedMsg);
+            return processMessages;
+        }
+
+        private static string CheckPathPart(string name)
+        {
+            if (name == null) { return name; }
+            if (name != Path.GetFileName(name) || (name.Length > 0 && name.Trim(' ', '.').Length == 0))
+            {
+                throw new ArgumentException("Invalid file or folder name: " + name);
+            }
+            return name;
+        }
+    }
+}
