@@ -1736,4 +1736,1093 @@ namespace EldaLin.MXServices {
             }
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="OrderServicesSoap", Namespace="http://www.Ralretro.com/schemas/")]
+    public partial class OrderServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.Ralretro.com/schemas/GetNewOrder", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetNewOrderResponse", Namespace="http://www.Ralretro.com/schemas/")]
+        public GetNewOrderResponse GetNewOrder([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.Ralretro.com/schemas/")] GetNewOrderRequest GetNewOrderRequest) {
+            object[] results = this.Invoke("GetNewOrder", new object[] {
+                        GetNewOrderRequest});
+            return ((GetNewOrderResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.Ralretro.com/schemas/UpdateOrderStatus", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("UpdateOrderStatusResponse", Namespace="http://www.Ralretro.com/schemas/")]
+        public UpdateOrderStatusResponse UpdateOrderStatus([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.Ralretro.com/schemas/")] UpdateOrderStatusRequest UpdateOrderStatusRequest) {
+            object[] results = this.Invoke("UpdateOrderStatus", new object[] {
+                        UpdateOrderStatusRequest});
+            return ((UpdateOrderStatusResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.Ralretro.com/schemas/GetHistoricalOrders", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetHistoricalOrdersResponse", Namespace="http://www.Ralretro.com/schemas/")]
+        public GetHistoricalOrdersResponse GetHistoricalOrders([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.Ralretro.com/schemas/")] GetHistoricalOrdersRequest GetHistoricalOrdersRequest) {
+            object[] results = this.Invoke("GetHistoricalOrders", new object[] {
+                        GetHistoricalOrdersRequest});
+            return ((GetHistoricalOrdersResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.Ralretro.com/schemas/ListOrderSources", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("ListOrderSourcesResponse", Namespace="http://www.Ralretro.com/schemas/")]
+        public ListOrderSourcesResponse ListOrderSources([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.Ralretro.com/schemas/")] ListOrderSourcesRequest ListOrderSourcesRequest) {
+            object[] results = this.Invoke("ListOrderSources", new object[] {
+                        ListOrderSourcesRequest});
+            return ((ListOrderSourcesResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.Ralretro.com/schemas/GetOrder", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetOrderResponse", Namespace="http://www.Ralretro.com/schemas/")]
+        public GetOrderResponse GetOrder([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.Ralretro.com/schemas/")] GetOrderRequest GetOrderRequest) {
+            object[] results = this.Invoke("GetOrder", new object[] {
+                        GetOrderRequest});
+            return ((GetOrderResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.Ralretro.com/schemas/GetOrderHtml", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetOrderHtmlResponse", Namespace="http://www.Ralretro.com/schemas/")]
+        public GetOrderHtmlResponse GetOrderHtml([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.Ralretro.com/schemas/")] GetOrderHtmlRequest GetOrderHtmlRequest) {
+            object[] results = this.Invoke("GetOrderHtml", new object[] {
+                        GetOrderHtmlRequest});
+            return ((GetOrderHtmlResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.Ralretro.com/schemas/GetOrderActions", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetOrderActionsResponse", Namespace="http://www.Ralretro.com/schemas/")]
+        public GetOrderActionsResponse GetOrderActions([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.Ralretro.com/schemas/")] GetOrderActionsRequest GetOrderActionsRequest) {
+            object[] results = this.Invoke("GetOrderActions", new object[] {
+                        GetOrderActionsRequest});
+            return ((GetOrderActionsResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.Ralretro.com/schemas/GetStatusCheck", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetStatusCheckResponse", Namespace="http://www.Ralretro.com/schemas/")]
+        public GetStatusCheckResponse GetStatusCheck([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.Ralretro.com/schemas/")] GetStatusCheckRequest GetStatusCheckRequest) {
+            object[] results = this.Invoke("GetStatusCheck", new object[] {
+                        GetStatusCheckRequest});
+            return ((GetStatusCheckResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.Ralretro.com/schemas/GetHasNewData", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetHasNewDataResult", Namespace="http://www.Ralretro.com/schemas/")]
+        public bool GetHasNewData([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.Ralretro.com/schemas/")] GetHasNewDataRequest GetHasNewDataRequest) {
+            object[] results = this.Invoke("GetHasNewData", new object[] {
+                        GetHasNewDataRequest});
+            return ((bool)(results[0]));
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class GetNewOrderRequest {
+        
+        private MXAuthentication authenticationField;
+        
+        private MXFormat formatField;
+        
+        private bool formatFieldSpecified;
+        
+        private MXStationInfo[] forStationsField;
+        
+        private string versionField;
+        
+        /// <remarks/>
+        public MXAuthentication Authentication {
+            get {
+                return this.authenticationField;
+            }
+            set {
+                this.authenticationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MXFormat Format {
+            get {
+                return this.formatField;
+            }
+            set {
+                this.formatField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FormatSpecified {
+            get {
+                return this.formatFieldSpecified;
+            }
+            set {
+                this.formatFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MXStationInfo[] ForStations {
+            get {
+                return this.forStationsField;
+            }
+            set {
+                this.forStationsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class GetNewOrderResponse {
+        
+        private RetrieveResults getNewDocumentResultField;
+        
+        private MXOrderDocument docField;
+        
+        /// <remarks/>
+        public RetrieveResults GetNewDocumentResult {
+            get {
+                return this.getNewDocumentResultField;
+            }
+            set {
+                this.getNewDocumentResultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MXOrderDocument Doc {
+            get {
+                return this.docField;
+            }
+            set {
+                this.docField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class UpdateOrderStatusRequest {
+        
+        private MXAuthentication authenticationField;
+        
+        private string documentIDField;
+        
+        private EldaLinActionDefinitionCode actionDefinitionCodeField;
+        
+        private ArrayOfUpdateOrderStatusRequestOrderActionMessageOrderActionMessage[] orderActionMessagesField;
+        
+        private string versionField;
+        
+        /// <remarks/>
+        public MXAuthentication Authentication {
+            get {
+                return this.authenticationField;
+            }
+            set {
+                this.authenticationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DocumentID {
+            get {
+                return this.documentIDField;
+            }
+            set {
+                this.documentIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public EldaLinActionDefinitionCode ActionDefinitionCode {
+            get {
+                return this.actionDefinitionCodeField;
+            }
+            set {
+                this.actionDefinitionCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("OrderActionMessage", IsNullable=false)]
+        public ArrayOfUpdateOrderStatusRequestOrderActionMessageOrderActionMessage[] OrderActionMessages {
+            get {
+                return this.orderActionMessagesField;
+            }
+            set {
+                this.orderActionMessagesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class UpdateOrderStatusResponse {
+        
+        private RetrieveResults updateOrderStatusResultField;
+        
+        /// <remarks/>
+        public RetrieveResults UpdateOrderStatusResult {
+            get {
+                return this.updateOrderStatusResultField;
+            }
+            set {
+                this.updateOrderStatusResultField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class GetHistoricalOrdersRequest {
+        
+        private MXAuthentication authenticationField;
+        
+        private System.DateTime asOfDateTimeField;
+        
+        private bool asOfDateTimeFieldSpecified;
+        
+        private MXStationInfo[] forStationsField;
+        
+        private string versionField;
+        
+        /// <remarks/>
+        public MXAuthentication Authentication {
+            get {
+                return this.authenticationField;
+            }
+            set {
+                this.authenticationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime AsOfDateTime {
+            get {
+                return this.asOfDateTimeField;
+            }
+            set {
+                this.asOfDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AsOfDateTimeSpecified {
+            get {
+                return this.asOfDateTimeFieldSpecified;
+            }
+            set {
+                this.asOfDateTimeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MXStationInfo[] ForStations {
+            get {
+                return this.forStationsField;
+            }
+            set {
+                this.forStationsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class GetHistoricalOrdersResponse {
+        
+        private RetrieveResults getHistoricalOrdersResultField;
+        
+        private MXOrderHeader[] docsField;
+        
+        /// <remarks/>
+        public RetrieveResults GetHistoricalOrdersResult {
+            get {
+                return this.getHistoricalOrdersResultField;
+            }
+            set {
+                this.getHistoricalOrdersResultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MXOrderHeader[] Docs {
+            get {
+                return this.docsField;
+            }
+            set {
+                this.docsField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class ListOrderSourcesRequest {
+        
+        private string versionField;
+        
+        /// <remarks/>
+        public string Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class ListOrderSourcesResponse {
+        
+        private RetrieveResults listOrderSourcesResultField;
+        
+        private OrderSourceData[] orderSourceListField;
+        
+        /// <remarks/>
+        public RetrieveResults ListOrderSourcesResult {
+            get {
+                return this.listOrderSourcesResultField;
+            }
+            set {
+                this.listOrderSourcesResultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public OrderSourceData[] OrderSourceList {
+            get {
+                return this.orderSourceListField;
+            }
+            set {
+                this.orderSourceListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class GetOrderRequest {
+        
+        private MXAuthentication authenticationField;
+        
+        private string documentIDField;
+        
+        private MXFormat formatField;
+        
+        private bool formatFieldSpecified;
+        
+        private string versionField;
+        
+        /// <remarks/>
+        public MXAuthentication Authentication {
+            get {
+                return this.authenticationField;
+            }
+            set {
+                this.authenticationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DocumentID {
+            get {
+                return this.documentIDField;
+            }
+            set {
+                this.documentIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MXFormat Format {
+            get {
+                return this.formatField;
+            }
+            set {
+                this.formatField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FormatSpecified {
+            get {
+                return this.formatFieldSpecified;
+            }
+            set {
+                this.formatFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class GetOrderResponse {
+        
+        private RetrieveResults getDocumentResultField;
+        
+        private MXOrderDocument docField;
+        
+        /// <remarks/>
+        public RetrieveResults GetDocumentResult {
+            get {
+                return this.getDocumentResultField;
+            }
+            set {
+                this.getDocumentResultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MXOrderDocument Doc {
+            get {
+                return this.docField;
+            }
+            set {
+                this.docField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class GetOrderHtmlRequest {
+        
+        private MXAuthentication authenticationField;
+        
+        private string documentIDField;
+        
+        private string versionField;
+        
+        /// <remarks/>
+        public MXAuthentication Authentication {
+            get {
+                return this.authenticationField;
+            }
+            set {
+                this.authenticationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DocumentID {
+            get {
+                return this.documentIDField;
+            }
+            set {
+                this.documentIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class GetOrderHtmlResponse {
+        
+        private RetrieveResults getDocumentResultField;
+        
+        private MXOrderDocument docField;
+        
+        /// <remarks/>
+        public RetrieveResults GetDocumentResult {
+            get {
+                return this.getDocumentResultField;
+            }
+            set {
+                this.getDocumentResultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MXOrderDocument Doc {
+            get {
+                return this.docField;
+            }
+            set {
+                this.docField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class GetOrderActionsRequest {
+        
+        private MXAuthentication authenticationField;
+        
+        private string documentIDField;
+        
+        private string versionField;
+        
+        /// <remarks/>
+        public MXAuthentication Authentication {
+            get {
+                return this.authenticationField;
+            }
+            set {
+                this.authenticationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DocumentID {
+            get {
+                return this.documentIDField;
+            }
+            set {
+                this.documentIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class GetOrderActionsResponse {
+        
+        private RetrieveResults getDocumentResultField;
+        
+        private MXOrderAction[] actionsField;
+        
+        /// <remarks/>
+        public RetrieveResults GetDocumentResult {
+            get {
+                return this.getDocumentResultField;
+            }
+            set {
+                this.getDocumentResultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MXOrderAction[] Actions {
+            get {
+                return this.actionsField;
+            }
+            set {
+                this.actionsField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class GetStatusCheckRequest {
+        
+        private MXAuthentication authenticationField;
+        
+        private MXStationInfo[] forStationsField;
+        
+        private System.DateTime sinceDateTimeUTCField;
+        
+        private bool sinceDateTimeUTCFieldSpecified;
+        
+        private string versionField;
+        
+        /// <remarks/>
+        public MXAuthentication Authentication {
+            get {
+                return this.authenticationField;
+            }
+            set {
+                this.authenticationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MXStationInfo[] ForStations {
+            get {
+                return this.forStationsField;
+            }
+            set {
+                this.forStationsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime SinceDateTimeUTC {
+            get {
+                return this.sinceDateTimeUTCField;
+            }
+            set {
+                this.sinceDateTimeUTCField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SinceDateTimeUTCSpecified {
+            get {
+                return this.sinceDateTimeUTCFieldSpecified;
+            }
+            set {
+                this.sinceDateTimeUTCFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class GetStatusCheckResponse {
+        
+        private RetrieveResults getStatusCheckResultField;
+        
+        private StatusSummaryType statusSummaryField;
+        
+        /// <remarks/>
+        public RetrieveResults GetStatusCheckResult {
+            get {
+                return this.getStatusCheckResultField;
+            }
+            set {
+                this.getStatusCheckResultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public StatusSummaryType StatusSummary {
+            get {
+                return this.statusSummaryField;
+            }
+            set {
+                this.statusSummaryField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.Ralretro.com/schemas/", IsNullable=false)]
+    public class GetHasNewDataRequest {
+        
+        private MXStationInfo[] forStationsField;
+        
+        private System.DateTime sinceDateTimeUTCField;
+        
+        private bool sinceDateTimeUTCFieldSpecified;
+        
+        private string versionField;
+        
+        /// <remarks/>
+        public MXStationInfo[] ForStations {
+            get {
+                return this.forStationsField;
+            }
+            set {
+                this.forStationsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime SinceDateTimeUTC {
+            get {
+                return this.sinceDateTimeUTCField;
+            }
+            set {
+                this.sinceDateTimeUTCField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SinceDateTimeUTCSpecified {
+            get {
+                return this.sinceDateTimeUTCFieldSpecified;
+            }
+            set {
+                this.sinceDateTimeUTCFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.Ralretro.com/schemas/")]
+    public class ArrayOfUpdateOrderStatusRequestOrderActionMessageOrderActionMessage {
+        
+        private string extraInfoField;
+        
+        private EldaLinMessageDefinitionCode messageDefinitionCodeField;
+        
+        /// <remarks/>
+        public string ExtraInfo {
+            get {
+                return this.extraInfoField;
+            }
+            set {
+                this.extraInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public EldaLinMessageDefinitionCode MessageDefinitionCode {
+            get {
+                return this.messageDefinitionCodeField;
+            }
+            set {
+                this.messageDefinitionCodeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Ralretro.com/schemas/")]
+    public enum MXFormat {
+        
+        /// <remarks/>
+        DeltaFlex,
+        
+        /// <remarks/>
+        Ralretro,
+        
+        /// <remarks/>
+        VisualTraffic,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Ralretro.com/schemas/")]
+    public enum MXOrderStatusCode {
+        
+        /// <remarks/>
+        Initialized,
+        
+        /// <remarks/>
+        PendingDownload,
+        
+        /// <remarks/>
+        ServerProcessing,
+        
+        /// <remarks/>
+        ClientProcessing,
+        
+        /// <remarks/>
+        NeedsAttention,
+        
+        /// <remarks/>
+        Complete,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Ralretro.com/schemas/")]
+    public enum MXOrderBuyTypeCode {
+        
+        /// <remarks/>
+        Unknown,
+        
+        /// <remarks/>
+        Cash,
+        
+        /// <remarks/>
+        Trade,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Ralretro.com/schemas/")]
+    public enum MXMessageDefinitionTypeCode {
+        
+        /// <remarks/>
+        Error,
+        
+        /// <remarks/>
+        Warning,
+        
+        /// <remarks/>
+        Information,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Ralretro.com/schemas/")]
+    public enum EldaLinMessageDefinitionCode {
+        
+        /// <remarks/>
+        ErrorUnknown,
+        
+        /// <remarks/>
+        InfoDownloadSuccess,
+        
+        /// <remarks/>
+        InfoUserAcknowledged,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Ralretro.com/schemas/")]
+    public enum EldaLinActionDefinitionCode {
+        
+        /// <remarks/>
+        ClientDownloadSuccess,
+        
+        /// <remarks/>
+        ClientDownloadFail,
+        
+        /// <remarks/>
+        UserAcknowledged,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Ralretro.com/schemas/")]
+    public enum MXActionDefinitionCode {
+        
+        /// <remarks/>
+        ClientDownloadSuccess,
+        
+        /// <remarks/>
+        ClientDownloadFail,
+        
+        /// <remarks/>
+        UserAcknowledged,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Ralretro.com/schemas/")]
+    public enum MXOrderType {
+        
+        /// <remarks/>
+        Broadcast,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Ralretro.com/schemas/")]
+    public enum GenericTrafficOrderStatusCode {
+        
+        /// <remarks/>
+        Initialized,
+        
+        /// <remarks/>
+        PendingDownload,
+        
+        /// <remarks/>
+        ServerProcessing,
+        
+        /// <remarks/>
+        ClientProcessing,
+        
+        /// <remarks/>
+        NeedsAttention,
+        
+        /// <remarks/>
+        Complete,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Ralretro.com/schemas/")]
+    public enum GenericTrafficOrderBuyTypeCode {
+        
+        /// <remarks/>
+        Unknown,
+        
+        /// <remarks/>
+        Cash,
+        
+        /// <remarks/>
+        Trade,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Marketron.com/schemas/")]
+    public enum AffidavitSpotStatusCode {
+    }
 }

@@ -19,13 +19,13 @@ namespace EldaLin
                 if (UseSenderSubfolders)
                 {
                     destinationFolder = destinationFolder.Trim();
-                    if (!destinationFolder.EndsWith("\\")) { destinationFolder = destinationFolder + "\\"; }
-                    destinationFolder = destinationFolder + CheckPathPart(doc.OrderHeader.Source) + "\\";
+                    if (!destinationFolder.EndsWith(Path.DirectorySeparatorChar.ToString())) { destinationFolder = destinationFolder + Path.DirectorySeparatorChar; }
+                    destinationFolder = destinationFolder + CheckPathPart(doc.OrderHeader.Source) + Path.DirectorySeparatorChar;
                 }else if (useSalesSubFolder && salesrepname.Trim().Length > 0)
                 {
                     destinationFolder = destinationFolder.Trim();
-                    if (!destinationFolder.EndsWith("\\")) { destinationFolder = destinationFolder + "\\"; }
-                    destinationFolder = destinationFolder + CheckPathPart(salesrepname) + "\\";
+                    if (!destinationFolder.EndsWith(Path.DirectorySeparatorChar.ToString())) { destinationFolder = destinationFolder + Path.DirectorySeparatorChar; }
+                    destinationFolder = destinationFolder + CheckPathPart(salesrepname) + Path.DirectorySeparatorChar;
                 }
 
                 if (!Directory.Exists(destinationFolder))

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using EldaLin.MXServiceRef;
+using EldaLin.MXServices;
 using System.Xml;
 using System.Text.RegularExpressions;
 using System.IO;

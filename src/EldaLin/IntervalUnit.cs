@@ -33,7 +33,7 @@ namespace EldaLin
                     _Name = "Minutes";
                     break;
                 case 1:
-                    _MilliSeconds = 360000;
+                    _MilliSeconds = 3600000;
                     _Name = "Hours";
                     break;
             }
