@@ -28,7 +28,7 @@ namespace EldaLin
             _Authentication.Password = "";
         }
 
-        public static string FilePath
+        private static string FilePath
         {
             get
             {
