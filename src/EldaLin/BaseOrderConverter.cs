@@ -36,9 +36,10 @@ namespace EldaLin
                 string fullpath = Path.Combine(destinationFolder, filename);
 
                 StringBuilder oString = new StringBuilder(doc.Payload);
-                StreamWriter file = new System.IO.StreamWriter(fullpath);
-                file.Write(doc.Payload);
-                file.Close();
+                using (StreamWriter file = new System.IO.StreamWriter(fullpath))
+                {
+                    file.Write(doc.Payload);
+                }
 
                 orderProcessedMsg.MessageDefinitionCode = MessageDefinitionCode.InfoDownloadSuccess;
                 orderProcessedMsg.Message = filename + " succesfully saved to " + destinationFolder + ".";

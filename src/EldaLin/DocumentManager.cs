@@ -51,7 +51,7 @@ namespace EldaLin
         {
             RetrieveResults Retrieved = new RetrieveResults();
 
-            if (Auth.UserName == null | Auth.UserName.Trim() == "") {
+            if (Auth.UserName == null || Auth.UserName.Trim() == "") {
                 Retrieved.Result = false;
                 Retrieved.Description = "Username is blank.  Please check your settings.";
 
@@ -60,7 +60,7 @@ namespace EldaLin
                 return Retrieved; 
             }
 
-            if (Auth.Password == null | Auth.Password.Trim() == "")
+            if (Auth.Password == null || Auth.Password.Trim() == "")
             {
                 Retrieved.Result = false;
                 Retrieved.Description = "Password is blank.  Please check your settings.";
@@ -301,7 +301,7 @@ namespace EldaLin
                         }
                     }
                 }
-                else { result.Result = false; }
+                else { result.Result = false; result.Description = "This order has errors and cannot be downloaded."; }
             }
 
             return result;
@@ -422,9 +422,9 @@ namespace EldaLin
         public RetrieveResults CheckStatus(List<StationInfo> stations, out StatusSummary StatSummary) {
             StatSummary = null;
             RetrieveResults result = SettingsSurfaceCheck(true);
-            if (!result.Result) { return null; }
+            if (!result.Result) { return result; }
 
-            List<StationInfo> statList = _Settings.ActiveStations;
+            List<StationInfo> statList = stations;
 
             this.OnServerCommunicateBegin("Checking server status...");
             result = this._RealProxy.CheckStatus(statList, out StatSummary);
@@ -444,9 +444,9 @@ namespace EldaLin
             TrafficSystem traffSystem = _Settings.TrafficSystem;
             List<StationInfo> stations = _Settings.ActiveStations;
             StationInfo stat = GetStationInfoByStationID(doc.OrderHeader.StationInfo.StationID, stations);
-            string destinationFolder = stat.OutFolder;
+            string destinationFolder = stat == null ? null : stat.OutFolder;
             //Need to get salesreps's name out from xml for subfolder
-            if (doc.Payload.Length == 0)
+            if (stat == null || doc.Payload.Length == 0)
             {
                 OrderProcessedMessage orderProcessedMsg = new OrderProcessedMessage();
                 orderProcessedMsg.MessageDefinitionCode = MessageDefinitionCode.ErrorUnknown;
@@ -493,7 +493,7 @@ namespace EldaLin
             XmlNodeList nodes = doc.GetElementsByTagName("hdr:Company");
             foreach (XmlNode node in nodes)
             {
-                if (node.Attributes[0].Name == "type" && node.Attributes[0].Value.Trim() == "Rep" && node.Attributes[1].Name.Trim() == "role" && node.Attributes[1].Value == "Seller")
+                if (node.Attributes.Count > 1 && node.Attributes[0].Name == "type" && node.Attributes[0].Value.Trim() == "Rep" && node.Attributes[1].Name.Trim() == "role" && node.Attributes[1].Value == "Seller")
                 {
                     foreach (XmlNode node2 in node.ChildNodes)
                     {

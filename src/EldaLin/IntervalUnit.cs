@@ -74,6 +74,7 @@ namespace EldaLin
         {
             if(a == null || a is DBNull) { return b == null; }
             if (b == null || b is DBNull) { return false; }
+            if (!(a is IntervalUnit) || !(b is IntervalUnit)) { return false; }
 
             return ((IntervalUnit)a)._Value == ((IntervalUnit)b)._Value;
         }
@@ -111,22 +112,22 @@ namespace EldaLin
         }
 
         public static bool operator >(IntervalUnit a, IntervalUnit b) {
-            return a.LargerThan(b);
+            return (object)a != null && a.LargerThan(b);
         }
 
         public static bool operator <(IntervalUnit a, IntervalUnit b)
         {
-            return a.LessThan(b);
+            return (object)a != null && a.LessThan(b);
         }
 
         public static bool operator >= (IntervalUnit a, IntervalUnit b)
         {
-            return (a.LargerThan(b) || a.Equals(b));
+            return (a > b || a == b);
         }
 
         public static bool operator <=(IntervalUnit a, IntervalUnit b)
         {
-            return (a.LessThan(b) || a.Equals(b));
+            return (a < b || a == b);
         }
 
         public override int GetHashCode() {

@@ -282,8 +282,8 @@ namespace EldaLin
                 uosReq.OrderActionMessages = ConvertOrderProcessedMessageList(processedMessages);
                 uosReq.Version = MXServiceProxy.ServerCallVersion;
 
-                UpdateOrderStatusResponse resp = serv.UpdateOrderStatus(uosReq);
                 SetLastAttempt();
+                UpdateOrderStatusResponse resp = serv.UpdateOrderStatus(uosReq);
 
                 EldaLin.MXServices.RetrieveResults tempRet = resp.UpdateOrderStatusResult;
 
@@ -726,6 +726,7 @@ namespace EldaLin
         private List<StationInfo> ConvertBaseSrvStationArray(MxBase.MXStationInfo[] SrvStationInfos)
         {
             List<StationInfo> Stats = new List<StationInfo>();
+            if (SrvStationInfos == null) { return Stats; }
 
             foreach (MxBase.MXStationInfo SrvStation in SrvStationInfos)
             {

@@ -46,11 +46,11 @@ namespace EldaLin
             return _SourceName;
         }
 
-        public class NameComparer : IComparer<StationInfo>
+        public class NameComparer : IComparer<OrderSourceInfo>
         {
-            public int Compare(StationInfo x, StationInfo y)
+            public int Compare(OrderSourceInfo x, OrderSourceInfo y)
             {
-                return string.Compare(x.StationName, y.StationName);
+                return string.Compare(x.SourceName, y.SourceName);
             }
         }
     }

@@ -11,7 +11,6 @@ namespace EldaLin
     {
         private Settings _settings;
         private DocumentManager _documentManager;
-        private string _lastSettingsError = "";
 
         public frmMainExchangeForm()
         {
@@ -40,7 +39,6 @@ namespace EldaLin
 
         private void DocumentManager_SettingsError(object sender, ServerCommunicationEventArgs e)
         {
-            _lastSettingsError = e.Message;
             tsslStatus.Text = e.Message;
         }
 
@@ -85,12 +83,6 @@ namespace EldaLin
         {
             StatusSummary summary;
             RetrieveResults result = _documentManager.CheckStatus(_settings.ActiveStations, out summary);
-            if (result == null)
-            {
-                lblSummary.Text = _lastSettingsError;
-                return;
-            }
-
             if (summary != null)
             {
                 lblSummary.Text = string.Format("Pending: {0}   Processing: {1}   Needing attention: {2} with errors, {3} with warnings   New changes: {4} ({5} with errors, {6} with warnings)",

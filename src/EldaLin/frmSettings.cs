@@ -179,7 +179,20 @@ namespace EldaLin
         {
             return ((_lastUserName != txbUserName.Text) |
                 (_lastPassword != txbPassword.Text) |
-                _lastCustNumUsed != Convert.ToInt32(txbCustomerNumber.Text));
+                _lastCustNumUsed != CustomerNumber);
+        }
+
+        /// <summary>
+        /// The customer number as entered, or 0 where the text is not a number.
+        /// </summary>
+        private int CustomerNumber
+        {
+            get
+            {
+                int customerNumber;
+                int.TryParse(txbCustomerNumber.Text, out customerNumber);
+                return customerNumber;
+            }
         }
 
         protected bool SetRunOnStartUp(bool runOnStartup)
@@ -268,7 +281,7 @@ namespace EldaLin
         {
             _settings.Authentication.UserName = txbUserName.Text;
             _settings.Authentication.Password = txbPassword.Text;
-            _settings.Authentication.CustomerNumber = Convert.ToInt32(txbCustomerNumber.Text);
+            _settings.Authentication.CustomerNumber = CustomerNumber;
 
             if(rdbDeltaFlex.Checked)
             {
@@ -332,6 +345,13 @@ namespace EldaLin
 
         private bool ValidateData()
         {
+            int customerNumber;
+            if (!int.TryParse(txbCustomerNumber.Text, out customerNumber))
+            {
+                MessageBox.Show("\"" + txbCustomerNumber.Text + "\" is not a valid customer number.", "Invalid Customer Number", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                txbCustomerNumber.Focus();
+                return false;
+            }
             return ValidateTargetFolders();
         }
 
@@ -413,7 +433,7 @@ namespace EldaLin
         {
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
             EldaLin.Authentication authTest = new EldaLin.Authentication();
-            authTest.CustomerNumber = Convert.ToInt32(txbCustomerNumber.Text);
+            authTest.CustomerNumber = CustomerNumber;
             authTest.UserName = txbUserName.Text;
             authTest.Password = txbPassword.Text;
 
@@ -462,11 +482,13 @@ namespace EldaLin
                 EldaLin.Authentication auth = new EldaLin.Authentication();
                 auth.UserName = txbUserName.Text;
                 auth.Password = txbPassword.Text;
-                auth.CustomerNumber = Convert.ToInt32(txbCustomerNumber.Text);
+                auth.CustomerNumber = CustomerNumber;
                 this.CheckCredentials(auth, true);
                 _settings.UpdateStationInfoFromServer(auth);
                 UpdateStationTab();
                 _lastCustNumUsed = auth.CustomerNumber;
+                _lastUserName = auth.UserName;
+                _lastPassword = auth.Password;
             }
         }
 

@@ -11,6 +11,7 @@ namespace EldaLin.Tests
     public class OrderCommandTests : IDisposable
     {
         private static readonly Guid Acme = new Guid("6f1c2a8e-0d1b-4a57-9a51-3c2f6a0b7e01");
+        private static readonly Guid Blue = new Guid("6f1c2a8e-0d1b-4a57-9a51-3c2f6a0b7e02");
         private static readonly Guid Cedar = new Guid("6f1c2a8e-0d1b-4a57-9a51-3c2f6a0b7e03");
         private readonly ExchangeServer _Server = new ExchangeServer();
         private readonly DocumentManager _Manager;
@@ -44,14 +45,16 @@ namespace EldaLin.Tests
         }
 
         [Fact]
-        public void CheckStatusReturnsNullWhenTheSettingsAreIncomplete()
+        public void CheckStatusReturnsTheSettingsFailureWhenTheSettingsAreIncomplete()
         {
             Settings settings = _Server.Settings();
             settings.Authentication.UserName = "";
             _Manager.MXSettings = settings;
 
             StatusSummary summary;
-            Assert.Null(_Manager.CheckStatus(_Manager.MXSettings.ActiveStations, out summary));
+            RetrieveResults result = _Manager.CheckStatus(_Manager.MXSettings.ActiveStations, out summary);
+            Assert.False(result.Result);
+            Assert.Equal("Username is blank.  Please check your settings.", result.Description);
             Assert.Null(summary);
         }
 
@@ -68,13 +71,17 @@ namespace EldaLin.Tests
         }
 
         [Fact]
-        public void DownloadAgainSavesTheOrderOnceMoreButNotOneWithErrors()
+        public void DownloadAgainSavesTheOrderOnceMoreButNotOneWithErrorsOrOfAnInactiveStation()
         {
             RetrieveResults result = _Manager.ProcessDocument(Acme);
 
             Assert.True(result.Result, result.Description);
             Assert.True(File.Exists(Path.Combine(_Server.StationFolder(1), "acme-spring.ord")));
             Assert.False(_Manager.ProcessDocument(Cedar).Result);
+
+            _Manager.MXSettings.Stations[1].Retrieve = false;
+            Assert.False(_Manager.ProcessDocument(Blue).Result);
+            Assert.False(File.Exists(Path.Combine(_Server.StationFolder(2), "blue-holiday.ord")));
         }
 
         [Fact]

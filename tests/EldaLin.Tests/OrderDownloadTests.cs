@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Xml;
 using EldaLin.MXServices;
 using Xunit;
 
@@ -77,6 +78,11 @@ namespace EldaLin.Tests
             source.SourceName = "Agency Direct";
             source.UseSellerNameSubFolder = true;
             settings.OrderSources.Add(source);
+            // A rep company with no role, before the seller's, is passed over.
+            XmlElement acme = _Server.Order("acme-spring.ord").RalretroPayload;
+            XmlElement rep = acme.OwnerDocument.CreateElement("hdr", "Company", acme.NamespaceURI);
+            rep.SetAttribute("type", "Rep");
+            acme.PrependChild(rep);
 
             int processed;
             new DocumentManager(settings).ProcessNewDocuments(out processed);
@@ -100,6 +106,19 @@ namespace EldaLin.Tests
             Assert.False(result.Result);
             Assert.StartsWith("No stations are set as active.", result.Description);
             Assert.Equal(new[] { result.Description }, errors);
+        }
+
+        [Fact]
+        public void AMissingUserNameOrPasswordIsASettingsError()
+        {
+            Settings settings = _Server.Settings();
+            settings.Authentication.UserName = null;
+            int processed;
+            Assert.Equal("Username is blank.  Please check your settings.", new DocumentManager(settings).ProcessNewDocuments(out processed).Description);
+
+            settings.Authentication.UserName = "demo";
+            settings.Authentication.Password = null;
+            Assert.Equal("Password is blank.  Please check your settings.", new DocumentManager(settings).ProcessNewDocuments(out processed).Description);
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using EldaLin.MXServices;
+using EldaLin.UserControls.StationInfoControl;
 using Xunit;
 
 namespace EldaLin.Tests
@@ -42,6 +43,28 @@ namespace EldaLin.Tests
         {
             Find<Button>(button).PerformClick();
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Runs the action, closing the message box that it shows; returns the box's caption.
+        /// </summary>
+        private string CloseMessageBox(Action action)
+        {
+            string caption = null;
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 100;
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (form != _Form) { caption = form.Text; form.Close(); break; }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return caption;
         }
 
         [Fact]
@@ -151,6 +174,40 @@ namespace EldaLin.Tests
             Assert.Equal(TrafficSystem.VT, saved.TrafficSystem);
             Assert.Equal("demo", saved.Authentication.UserName);
             Assert.Equal(_Server.StationFolder(2), saved.Stations[1].OutFolder);
+        }
+
+        [Fact]
+        public void StationEditsStayAcrossTheTabsAndAnyCustomerNumberTextIsTaken()
+        {
+            Open<frmSettings>(_Server.Settings());
+            TabControl tabs = Find<TabControl>("tbcSettings");
+            Find<TextBox>("txbUserName").Text = "other";
+            Find<TextBox>("txbPassword").Text = "other";
+            Find<TextBox>("txbCustomerNumber").Text = "2002";
+            tabs.SelectedIndex = 1;
+            ((StationInfoControl)Find<FlowLayoutPanel>("flpStationList").Controls[0]).Folder = _Server.StationFolder(3);
+
+            tabs.SelectedIndex = 0;
+            tabs.SelectedIndex = 1;
+            Assert.Equal(_Server.StationFolder(3), ((StationInfoControl)Find<FlowLayoutPanel>("flpStationList").Controls[0]).Folder);
+
+            Find<TextBox>("txbCustomerNumber").Text = "";
+            tabs.SelectedIndex = 0;
+            Assert.Same(tabs.TabPages[0], tabs.SelectedTab);
+        }
+
+        [Fact]
+        public void OKRefusesACustomerNumberThatIsNotANumber()
+        {
+            Open<frmSettings>(_Server.Settings());
+            Find<TextBox>("txbCustomerNumber").Text = "10O1";
+            Find<NumericUpDown>("nudInterval").Value = 7;
+
+            Assert.Equal("Invalid Customer Number", CloseMessageBox(delegate { Click("btnOK"); }));
+
+            Settings saved = new Settings();
+            saved.Load();
+            Assert.Equal(15, saved.Interval);
         }
 
         [Fact]
