@@ -10,13 +10,13 @@ namespace EldaLin
             Hours = 1
         }
 
-        protected IntervalUnit.IntervalUnit_Enum _Value;
+        protected IntervalUnit_Enum _Value;
         protected int _MilliSeconds;
         protected string _Name;
 
         protected IntervalUnit() { }
         
-        protected IntervalUnit(IntervalUnit.IntervalUnit_Enum value)
+        protected IntervalUnit(IntervalUnit_Enum value)
             : this((int)value)
         {
             _Value = value;
@@ -25,14 +25,14 @@ namespace EldaLin
         
         public IntervalUnit(int value) :this()
         {
-            _Value = (IntervalUnit.IntervalUnit_Enum)value;
-            switch (value)
+            _Value = (IntervalUnit_Enum)value;
+            switch (_Value)
             { 
-                case 0:
+                case IntervalUnit_Enum.Minutes:
                     _MilliSeconds = 60000;
                     _Name = "Minutes";
                     break;
-                case 1:
+                case IntervalUnit_Enum.Hours:
                     _MilliSeconds = 3600000;
                     _Name = "Hours";
                     break;
@@ -41,11 +41,11 @@ namespace EldaLin
 
         public static IntervalUnit Minutes
         {
-            get { return new IntervalUnit(IntervalUnit.IntervalUnit_Enum.Minutes); }
+            get { return new IntervalUnit(IntervalUnit_Enum.Minutes); }
         }
 
         public static IntervalUnit Hours {
-            get { return new IntervalUnit(IntervalUnit.IntervalUnit_Enum.Hours); }
+            get { return new IntervalUnit(IntervalUnit_Enum.Hours); }
         }
 
 
@@ -90,13 +90,13 @@ namespace EldaLin
 
         protected static bool LargerThan(IntervalUnit a, IntervalUnit b) {
             if ((object)a == null || (object)b == null) { return false; }
-            return ((int)a._Value) > ((int)b._Value);
+            return a._Value > b._Value;
         }
 
         protected static bool LessThan(IntervalUnit a, IntervalUnit b)
         {
             if ((object)a == null || (object)b == null) { return false; }
-            return ((int)a._Value) < ((int)b._Value);
+            return a._Value < b._Value;
         }
 
         public static bool operator ==(IntervalUnit a, IntervalUnit b) {
