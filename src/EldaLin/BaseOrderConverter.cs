@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text;
 using System.Windows.Forms;
 using System.IO;
 
@@ -35,7 +34,6 @@ namespace EldaLin
 
                 string fullpath = Path.Combine(destinationFolder, filename);
 
-                StringBuilder oString = new StringBuilder(doc.Payload);
                 using (StreamWriter file = new System.IO.StreamWriter(fullpath))
                 {
                     file.Write(doc.Payload);

@@ -424,10 +424,8 @@ namespace EldaLin
             RetrieveResults result = SettingsSurfaceCheck(true);
             if (!result.Result) { return result; }
 
-            List<StationInfo> statList = stations;
-
             this.OnServerCommunicateBegin("Checking server status...");
-            result = this._RealProxy.CheckStatus(statList, out StatSummary);
+            result = this._RealProxy.CheckStatus(stations, out StatSummary);
             this.OnServerCommunicateEnd(result);
             return result;
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text;
 using EldaLin.MXServices;
 using EldaLin.MxBase;
 using System.Security.Principal;
@@ -285,10 +284,8 @@ namespace EldaLin
                 SetLastAttempt();
                 UpdateOrderStatusResponse resp = serv.UpdateOrderStatus(uosReq);
 
-                EldaLin.MXServices.RetrieveResults tempRet = resp.UpdateOrderStatusResult;
-
                 SetLastConnection();
-                ret = ConvertOrdersSrvRetRes(tempRet);
+                ret = ConvertOrdersSrvRetRes(resp.UpdateOrderStatusResult);
             }
             catch (Exception ex)
             {
@@ -692,8 +689,7 @@ namespace EldaLin
             }
             set
             {
-                _wsServerName = value;
-                _wsServerName = _wsServerName.TrimEnd('/');
+                _wsServerName = value.TrimEnd('/');
             }
         }
 
@@ -1019,7 +1015,6 @@ namespace EldaLin
             XmlSerializer xmlSer = new XmlSerializer(typeof(MXOrderDocument));
             MemoryStream memStream = new MemoryStream();
             XmlTextReader xmlMemStream = null;
-            StringBuilder strBuilder = new StringBuilder();
 
             xmlSer.Serialize(memStream, mxOrderDocument);
             memStream.Position = 0;

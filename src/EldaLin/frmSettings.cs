@@ -267,7 +267,7 @@ namespace EldaLin
             RegistryKey runKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
             if (runOnStartup)
             {
-                runKey.SetValue("Ralretro Exchange Client", Application.ExecutablePath.ToString());
+                runKey.SetValue("Ralretro Exchange Client", Application.ExecutablePath);
             }
             else
             {
